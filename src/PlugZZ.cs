@@ -445,6 +445,7 @@ namespace ToolPlugin
                 if (DelInfo(DWID))
                 {
                     MessageBox.Show("删除成功！", "提示");
+                    intial();
                 }
                 else
                 {
@@ -3514,7 +3515,7 @@ namespace ToolPlugin
             // bYSXZGDL
             // 
             this.bYSXZGDL.Location = new Point(616, 10);
-            this.bYSXZGDL.Name = "bYSXZGDL";
+            this.bYSXZGDL.Name = "tbYSXZGDL";
             this.bYSXZGDL.Size = new Size(100, 21);
             this.bYSXZGDL.TabIndex = 12;
             this.bYSXZGDL.TextValueType = TextValueType.Float;
