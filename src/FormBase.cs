@@ -195,7 +195,12 @@ namespace ToolPlugin
             else if (control is ComboBox)
             {
                 ComboBox comboBox = (ComboBox)control;
-                if (value == DBNull.Value) comboBox.SelectedIndex = -1;
+                if (value == DBNull.Value)
+                {
+                    // 绑定列表的下拉框，第一次设为-1时会退到列表的第一项，第二次才清空
+                    comboBox.SelectedIndex = -1;
+                    comboBox.SelectedIndex = -1;
+                }
                 else comboBox.SelectedValue = value.ToString();
             }
             else if (control is CheckBox)

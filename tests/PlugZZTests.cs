@@ -202,6 +202,12 @@ public class PlugZZTests : IDisposable
         Assert.Equal("3", Get<ComboBox>("cmbXMJB").SelectedValue);
         Assert.True(Get<CheckBox>("chkisZD").Checked);
         Assert.Equal("三区", Get<TextBox>("tbSJQH").Text);
+
+        ClickRow(1);
+        Assert.Equal(-1, Get<ComboBox>("cmbXMJB").SelectedIndex);
+        ClickRow(0);
+        Click("新增");
+        Assert.Equal(-1, Get<ComboBox>("cmbXMJB").SelectedIndex);
     }
 
     [Fact]
