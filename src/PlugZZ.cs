@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
+using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace ToolPlugin
@@ -403,7 +404,7 @@ namespace ToolPlugin
         private void bartoolControl1_OnOutEventHandler()
         {
 
-            string sql = string.Format("select top 1 * from {0} order by KFZLXMBH desc", TableName);
+            string sql = string.Format("select * from {0} order by KFZLXMBH desc", TableName);
             DataTable dt = DAC.Query(sql).Tables[0].Copy();
             dt.PrimaryKey = new DataColumn[] { dt.Columns["KFZLXMBH"] };
             dt.TableName = TableName;
@@ -488,7 +489,7 @@ namespace ToolPlugin
             try
             {
                 Int64 KFZLXMBH = 0;
-                string sql1 = "select KFZLXMBH from KFZLS_KFZLXM where KFZLXMMC='" + tbKFZLXMMC.Text.ToString().Replace("'", "''") + "'";
+                string sql1 = "select KFZLXMBH from KFZLS_KFZLXM where KFZLXMBH=" + KFZLID;
                 DataSet ds1 = DAC.Query(sql1);
                 foreach (DataRow dr1 in ds1.Tables[0].Rows)
                 {
@@ -524,6 +525,7 @@ namespace ToolPlugin
             }
             catch (System.Exception)
             {
+                MessageBox.Show("保存失败！", "提示");
             }
         }
 
@@ -783,7 +785,8 @@ namespace ToolPlugin
             {
                 if (sql.IndexOf(';') > 0)
                 {
-                    foreach (var item in sql.Split(';'))
+                    //只在引号外的分号处分开，文本中的分号留在值里
+                    foreach (var item in Regex.Split(sql, ";(?=(?:[^']*'[^']*')*[^']*$)"))
                     {
                         res = DAC.Excute(item);
                     }

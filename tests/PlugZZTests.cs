@@ -218,17 +218,19 @@ public class PlugZZTests : IDisposable
         Assert.Empty(Click("修改"));
         Assert.True(Button("保存").Enabled);
         Assert.False(Button("新增").Enabled);
-        Get<TextBox>("tbKFZLXMMC").Text = "改名项目";
-        Get<TextBox>("tbZXYJ").Text = "专家意见";
+        // 改成与另一个项目同名，信息列表仍存到本项目
+        Get<TextBox>("tbKFZLXMMC").Text = "新项目";
+        Get<TextBox>("tbZXYJ").Text = "专家意见;同意";
         Get<TextBox>("tbSJQH").Text = "新区划";
 
         Assert.Equal(new[] { "保存成功！" }, Click("保存"));
-        Assert.Equal("改名项目", Scalar("select KFZLXMMC from KFZLS_KFZLXM where KFZLXMBH=1"));
-        Assert.Equal("专家意见", Scalar("select ZXYJ from KFZLS_KFZLXM where KFZLXMBH=1"));
+        Assert.Equal("新项目", Scalar("select KFZLXMMC from KFZLS_KFZLXM where KFZLXMBH=1"));
+        Assert.Equal("专家意见;同意", Scalar("select ZXYJ from KFZLS_KFZLXM where KFZLXMBH=1"));
         Assert.Equal(2L, Scalar("select count(*) from KFZLS_KFZLXM"));
         Assert.Equal("新区划", Scalar("select SJQH from KFZLS_XXLB where KFZLXMBH=1"));
+        Assert.Equal("新项目区划", Scalar("select SJQH from KFZLS_XXLB where KFZLXMBH=2"));
         Assert.Equal(2L, Scalar("select count(*) from KFZLS_XXLB"));
-        Assert.Equal("改名项目", Cell(1));
+        Assert.Equal("新项目", Cell(1));
     }
 
     [Fact]
@@ -263,7 +265,7 @@ public class PlugZZTests : IDisposable
     {
         Open();
         Click("新增");
-        Get<TextBox>("tbKFZLXMMC").Text = "O'Brien 项目";
+        Get<TextBox>("tbKFZLXMMC").Text = "O'Brien; 项目";
         Get<TextBox>("tbSJQH").Text = "它's";
         Assert.Equal(new[] { "保存成功！" }, Click("保存"));
         Click("新增");
@@ -271,17 +273,17 @@ public class PlugZZTests : IDisposable
         Get<TextBox>("tbXMZTZ").Text = "5";
         Click("保存");
 
-        Assert.Equal("O'Brien 项目", Scalar("select KFZLXMMC from KFZLS_KFZLXM where KFZLXMBH=1"));
+        Assert.Equal("O'Brien; 项目", Scalar("select KFZLXMMC from KFZLS_KFZLXM where KFZLXMBH=1"));
         Assert.Equal(DBNull.Value, Scalar("select XMZTZ from KFZLS_KFZLXM where KFZLXMBH=1"));
         Assert.Equal("它's", Scalar("select SJQH from KFZLS_XXLB where KFZLXMBH=1"));
         Assert.Equal("5", Get<TextBox>("tbXMZTZ").Text);
         ClickRow(1);
-        Assert.Equal("O'Brien 项目", Get<TextBox>("tbKFZLXMMC").Text);
+        Assert.Equal("O'Brien; 项目", Get<TextBox>("tbKFZLXMMC").Text);
         Assert.Equal("", Get<TextBox>("tbXMZTZ").Text);
     }
 
     [Fact]
-    public void SaveReportsFailureOnABadNumber()
+    public void SaveReportsFailures()
     {
         Open("旧项目");
         Click("新增");
@@ -289,6 +291,12 @@ public class PlugZZTests : IDisposable
         Type(Get<TextBox>("tbXMZTZ"), "-");
         Assert.Equal(new[] { "保存失败！" }, Click("保存"));
         Assert.Equal(1L, Scalar("select count(*) from KFZLS_KFZLXM"));
+
+        // 信息列表表不可用时，主表存入后报告信息列表保存失败
+        Execute("alter table KFZLS_XXLB rename to XXLB_OLD");
+        Click("新增");
+        Get<TextBox>("tbKFZLXMMC").Text = "无信息列表";
+        Assert.Equal(new[] { "保存成功！", "保存失败！" }, Click("保存"));
     }
 
     [Fact]
@@ -307,7 +315,7 @@ public class PlugZZTests : IDisposable
     }
 
     [Fact]
-    public void ExportsTheNewestProjectAsXml()
+    public void ExportsAllProjectsAsXml()
     {
         Open("旧项目", "新项目");
         string xml = file + ".xml";
@@ -320,10 +328,11 @@ public class PlugZZTests : IDisposable
             Assert.Equal("KFZLS_KFZLXM", table.GetAttribute("name"));
             Assert.Equal("KFZLXMBH", table.GetAttribute("key"));
             XmlNodeList rows = table.SelectNodes("row");
-            Assert.Equal(1, rows.Count);
+            Assert.Equal(2, rows.Count);
             Assert.Equal(161, rows[0].SelectNodes("column").Count);
             Assert.Equal("新项目", rows[0].SelectSingleNode("column[@name='KFZLXMMC']").InnerText);
             Assert.Equal("200", rows[0].SelectSingleNode("column[@name='XMZTZ']").InnerText);
+            Assert.Equal("旧项目", rows[1].SelectSingleNode("column[@name='KFZLXMMC']").InnerText);
         }
         finally
         {
