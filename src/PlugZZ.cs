@@ -317,7 +317,7 @@ namespace ToolPlugin
         private TextBoxEx tbYSFKMJ;
         private TextBoxEx tbYSKFMJ;
         private TextBoxEx tbYSKYYZBPHMJ;
-        private TextBoxEx bYSXZGDL;
+        private TextBoxEx tbYSXZGDL;
         private TextBoxEx tbYSXZGD;
         private TextBoxEx tbYSJSGM;
         private TextBoxEx tbTJDLGCL;
@@ -1105,7 +1105,7 @@ namespace ToolPlugin
             this.tbYSFKMJ = new TextBoxEx();
             this.tbYSKFMJ = new TextBoxEx();
             this.tbYSKYYZBPHMJ = new TextBoxEx();
-            this.bYSXZGDL = new TextBoxEx();
+            this.tbYSXZGDL = new TextBoxEx();
             this.tbYSXZGD = new TextBoxEx();
             this.tbYSJSGM = new TextBoxEx();
             this.label96 = new Label();
@@ -3421,7 +3421,7 @@ namespace ToolPlugin
             this.groupBox13.Controls.Add(this.tbYSFKMJ);
             this.groupBox13.Controls.Add(this.tbYSKFMJ);
             this.groupBox13.Controls.Add(this.tbYSKYYZBPHMJ);
-            this.groupBox13.Controls.Add(this.bYSXZGDL);
+            this.groupBox13.Controls.Add(this.tbYSXZGDL);
             this.groupBox13.Controls.Add(this.tbYSXZGD);
             this.groupBox13.Controls.Add(this.tbYSJSGM);
             this.groupBox13.Controls.Add(this.label96);
@@ -3515,13 +3515,13 @@ namespace ToolPlugin
             this.tbYSKYYZBPHMJ.TabIndex = 10;
             this.tbYSKYYZBPHMJ.TextValueType = TextValueType.Float;
             // 
-            // bYSXZGDL
+            // tbYSXZGDL
             // 
-            this.bYSXZGDL.Location = new Point(616, 10);
-            this.bYSXZGDL.Name = "tbYSXZGDL";
-            this.bYSXZGDL.Size = new Size(100, 21);
-            this.bYSXZGDL.TabIndex = 12;
-            this.bYSXZGDL.TextValueType = TextValueType.Float;
+            this.tbYSXZGDL.Location = new Point(616, 10);
+            this.tbYSXZGDL.Name = "tbYSXZGDL";
+            this.tbYSXZGDL.Size = new Size(100, 21);
+            this.tbYSXZGDL.TabIndex = 12;
+            this.tbYSXZGDL.TextValueType = TextValueType.Float;
             // 
             // tbYSXZGD
             // 
