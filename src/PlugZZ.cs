@@ -14,7 +14,7 @@ namespace ToolPlugin
         int KFZLID = 0;
         const int InfoBoxHeight = 258;
         const string TableName = "KFZLS_KFZLXM";
-        const string TableName1 = "KFZLS_XXLB";
+        const string InfoTableName = "KFZLS_XXLB";
         private bartoolControl bartoolControl1;
         private DataGridView GridViewZZ;
         private TabControl tabInfo;
@@ -699,7 +699,7 @@ namespace ToolPlugin
             {
                 SetInfo(tabInfo, dt.Rows);
             }
-            string sql1 = string.Format("select * from {0} where KFZLXMBH={1}", TableName1, index);
+            string sql1 = string.Format("select * from {0} where KFZLXMBH={1}", InfoTableName, index);
             DataTable dt1 = DAC.Query(sql1).Tables[0];
             if (dt1.Rows.Count > 0)
             {
