@@ -387,7 +387,7 @@ namespace ToolPlugin
             bartoolControl1.OnOutEventHandler += new bartoolControl.OutEventHandler(bartoolControl1_OnOutEventHandler);
             bartoolControl1.OnAddEventHandler += new bartoolControl.AddEventHandler(bartoolControl1_OnAddEventHandler);
             intial();
-            bartoolControl1.onSaveEventHandler1 += bartoolControl1_onSaveEventHandler1;
+            bartoolControl1.OnAfterSaveEventHandler += bartoolControl1_OnAfterSaveEventHandler;
         }
 
         private void bartoolControl1_OnAddEventHandler()
@@ -484,7 +484,7 @@ namespace ToolPlugin
             }
         }
         //保存数据库信息表中的数据
-        private void bartoolControl1_onSaveEventHandler1()
+        private void bartoolControl1_OnAfterSaveEventHandler()
         {
             try
             {

@@ -22,7 +22,7 @@ namespace ToolPlugin
         /// <summary>
         /// 保存主表之后触发
         /// </summary>
-        public event SaveEventHandler onSaveEventHandler1;
+        public event SaveEventHandler OnAfterSaveEventHandler;
         public event OutEventHandler OnOutEventHandler;
 
         private Button btnAdd;
@@ -84,7 +84,7 @@ namespace ToolPlugin
         private void btnSave_Click(object sender, EventArgs e)
         {
             if (OnSaveEventHandler != null) OnSaveEventHandler();
-            if (onSaveEventHandler1 != null) onSaveEventHandler1();
+            if (OnAfterSaveEventHandler != null) OnAfterSaveEventHandler();
         }
 
         private void btnOut_Click(object sender, EventArgs e)
