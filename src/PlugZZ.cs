@@ -416,8 +416,7 @@ namespace ToolPlugin
             sfd.Title = "数据导出";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                string FileName = sfd.FileName;
-                if (ExportXmlFile(ds, FileName))
+                if (ExportXmlFile(ds, sfd.FileName))
                 {
                     MessageBox.Show("成功导出数据!", "提示");
                 }
@@ -495,16 +494,16 @@ namespace ToolPlugin
                 {
                     KFZLXMBH = Convert.ToInt64(dr1["KFZLXMBH"].ToString());
                 }
-                string SJQH = tbSJQH.Text.ToString().Replace("'", "''");
-                string XZDL = tbXZDL.Text.ToString().Replace("'", "''");
-                string GHDL = tbGHDL.Text.ToString().Replace("'", "''");
-                string ZBLB = tbZBLB.Text.ToString().Replace("'", "''");
-                string ZJXXLB = tbZJXXLB.Text.ToString().Replace("'", "''");
-                string JLXXLB = tbJLXXLB.Text.ToString().Replace("'", "''");
-                string SGXXLB = tbSGXXLB.Text.ToString().Replace("'", "''");
-                string LCJCPJ = tbLCJCPJ.Text.ToString().Replace("'", "''");
-                string BDYSQK = tbBDYSQK.Text.ToString().Replace("'", "''");
-                string DXYSLB = tbDXYSLB.Text.ToString().Replace("'", "''");
+                string SJQH = tbSJQH.Text.Replace("'", "''");
+                string XZDL = tbXZDL.Text.Replace("'", "''");
+                string GHDL = tbGHDL.Text.Replace("'", "''");
+                string ZBLB = tbZBLB.Text.Replace("'", "''");
+                string ZJXXLB = tbZJXXLB.Text.Replace("'", "''");
+                string JLXXLB = tbJLXXLB.Text.Replace("'", "''");
+                string SGXXLB = tbSGXXLB.Text.Replace("'", "''");
+                string LCJCPJ = tbLCJCPJ.Text.Replace("'", "''");
+                string BDYSQK = tbBDYSQK.Text.Replace("'", "''");
+                string DXYSLB = tbDXYSLB.Text.Replace("'", "''");
 
 
                 string sql = "select * from KFZLS_XXLB where KFZLXMBH=" + KFZLXMBH;
@@ -513,17 +512,17 @@ namespace ToolPlugin
                 {
                     sql = "update KFZLS_XXLB set SJQH='" + SJQH + "',XZDL='" + XZDL + "',GHDL='" + GHDL + "',ZBLB='" + ZBLB + "',ZJXXLB='" + ZJXXLB + "',JLXXLB='" + JLXXLB + "',SGXXLB='" + SGXXLB + "',LCJCPJ='" + LCJCPJ + "',BDYSQK='" + BDYSQK + "',DXYSLB='" + DXYSLB + "' where KFZLXMBH=" + KFZLXMBH;
 
-                    int num = DAC.Excute(sql);
+                    DAC.Excute(sql);
                     intial();
                 }
                 else
                 {
                     sql = "insert into KFZLS_XXLB(KFZLXMBH,SJQH,XZDL,GHDL,ZBLB,ZJXXLB,JLXXLB,SGXXLB,LCJCPJ,BDYSQK,DXYSLB) values('" + KFZLXMBH + "','" + SJQH + "','" + XZDL + "','" + GHDL + "','" + ZBLB + "','" + ZJXXLB + "','" + JLXXLB + "','" + SGXXLB + "','" + LCJCPJ + "','" + BDYSQK + "','" + DXYSLB + "')";
-                    int num = DAC.Excute(sql);
+                    DAC.Excute(sql);
                     intial();
                 }
             }
-            catch (System.Exception)
+            catch (Exception)
             {
                 MessageBox.Show("保存失败！", "提示");
             }
@@ -535,7 +534,6 @@ namespace ToolPlugin
         private void ShowForm()
         {
             int iheight = 0;
-            iheight = 0;
             while (iheight <= InfoBoxHeight)
             {
                 if (iheight > InfoBoxHeight)
@@ -674,8 +672,7 @@ namespace ToolPlugin
         private void BindData()
         {
             string sql = string.Format("select  KFZLXMMC,XMZTZ,JSQ,XMXZGD,YSJSGM as JSGM,KFZLXMBH from {0} order by KFZLXMBH desc", TableName);
-            DataSet ds = new DataSet();
-            ds = DAC.Query(sql);
+            DataSet ds = DAC.Query(sql);
             GridViewZZ.DataSource = ds.Tables[0];
             System.Collections.Specialized.StringDictionary dic = new System.Collections.Specialized.StringDictionary();
             dic.Add("KFZLXMMC", "开发整理项目名称");
@@ -770,7 +767,6 @@ namespace ToolPlugin
         /// <returns></returns>
         private bool SaveInfo()
         {
-            bool reu = false;
             string sql = string.Empty;
             if (KFZLID == 0)
             {
@@ -786,7 +782,7 @@ namespace ToolPlugin
                 if (sql.IndexOf(';') > 0)
                 {
                     //只在引号外的分号处分开，文本中的分号留在值里
-                    foreach (var item in Regex.Split(sql, ";(?=(?:[^']*'[^']*')*[^']*$)"))
+                    foreach (string item in Regex.Split(sql, ";(?=(?:[^']*'[^']*')*[^']*$)"))
                     {
                         res = DAC.Excute(item);
                     }
@@ -809,11 +805,7 @@ namespace ToolPlugin
             {
                 res = -1;
             }
-            finally
-            {
-            }
-            reu = res > 0;
-            return reu;
+            return res > 0;
         }
 
         /// <summary>
@@ -824,7 +816,6 @@ namespace ToolPlugin
         private bool DelInfo(string index)
         {
             string sql = string.Format("Delete * from {0} where KFZLXMBH in ({1})", TableName, index);
-            bool reu = false;
             int res = 0;
             try
             {
@@ -835,11 +826,7 @@ namespace ToolPlugin
             {
                 res = -1;
             }
-            finally
-            {
-            }
-            reu = res > 0;
-            return reu;
+            return res > 0;
         }
 
         private void GridViewZZ_CellClick(object sender, DataGridViewCellEventArgs e)
