@@ -548,7 +548,7 @@ namespace ToolPlugin
                 }
                 iheight = iheight + 10;
             }
-            if (iheight > InfoBoxHeight) tableLayoutPanel1.RowStyles[3].Height = 258;
+            if (iheight > InfoBoxHeight) tableLayoutPanel1.RowStyles[3].Height = InfoBoxHeight;
 
         }
         /// <summary>
