@@ -386,7 +386,7 @@ namespace ToolPlugin
             bartoolControl1.OnDelEventHandler += new bartoolControl.DelEventHandler(bartoolControl1_OnDelEventHandler);
             bartoolControl1.OnOutEventHandler += new bartoolControl.OutEventHandler(bartoolControl1_OnOutEventHandler);
             bartoolControl1.OnAddEventHandler += new bartoolControl.AddEventHandler(bartoolControl1_OnAddEventHandler);
-            intial();
+            Initial();
             bartoolControl1.OnAfterSaveEventHandler += bartoolControl1_OnAfterSaveEventHandler;
         }
 
@@ -434,18 +434,18 @@ namespace ToolPlugin
         {
             if (GridViewZZ.SelectedRows.Count > 0)
             {
-                string DWID = string.Empty;
+                string ids = string.Empty;
                 for (int i = 0; i < GridViewZZ.SelectedRows.Count; i++)
                 {
-                    DWID += GridViewZZ.SelectedRows[0].Cells[GridViewZZ.Columns.Count - 1].Value.ToString() + ",";
+                    ids += GridViewZZ.SelectedRows[0].Cells[GridViewZZ.Columns.Count - 1].Value.ToString() + ",";
                 }
                 //去掉最后的逗号
-                DWID = DWID.Substring(0, DWID.Length - 1);
+                ids = ids.Substring(0, ids.Length - 1);
                 //删除信息
-                if (DelInfo(DWID))
+                if (DelInfo(ids))
                 {
                     MessageBox.Show("删除成功！", "提示");
-                    intial();
+                    Initial();
                 }
                 else
                 {
@@ -513,13 +513,13 @@ namespace ToolPlugin
                     sql = "update KFZLS_XXLB set SJQH='" + SJQH + "',XZDL='" + XZDL + "',GHDL='" + GHDL + "',ZBLB='" + ZBLB + "',ZJXXLB='" + ZJXXLB + "',JLXXLB='" + JLXXLB + "',SGXXLB='" + SGXXLB + "',LCJCPJ='" + LCJCPJ + "',BDYSQK='" + BDYSQK + "',DXYSLB='" + DXYSLB + "' where KFZLXMBH=" + KFZLXMBH;
 
                     DAC.Excute(sql);
-                    intial();
+                    Initial();
                 }
                 else
                 {
                     sql = "insert into KFZLS_XXLB(KFZLXMBH,SJQH,XZDL,GHDL,ZBLB,ZJXXLB,JLXXLB,SGXXLB,LCJCPJ,BDYSQK,DXYSLB) values('" + KFZLXMBH + "','" + SJQH + "','" + XZDL + "','" + GHDL + "','" + ZBLB + "','" + ZJXXLB + "','" + JLXXLB + "','" + SGXXLB + "','" + LCJCPJ + "','" + BDYSQK + "','" + DXYSLB + "')";
                     DAC.Excute(sql);
-                    intial();
+                    Initial();
                 }
             }
             catch (Exception)
@@ -559,7 +559,7 @@ namespace ToolPlugin
         /// <returns></returns>
         private bool ExportXmlFile(DataSet ds, string filename)
         {
-            bool reu = false;
+            bool result = false;
             XmlDocument xmldoc = new XmlDocument();
             XmlNode node = xmldoc.CreateNode(XmlNodeType.XmlDeclaration, "", "");
             xmldoc.AppendChild(node);
@@ -606,19 +606,19 @@ namespace ToolPlugin
             try
             {
                 xmldoc.Save(filename);
-                reu = true;
+                result = true;
             }
             catch (Exception)
             {
-                reu = false;
+                result = false;
             }
-            return reu;
+            return result;
         }
 
         /// <summary>
         /// 初始化绑定数据
         /// </summary>
-        private void intial()
+        private void Initial()
         {
             panelJBXX.AutoScroll = true;
             panelJBXX.MaximumSize = new Size(0, 558);
@@ -713,7 +713,7 @@ namespace ToolPlugin
         {
             string sql_insert = " insert into ";
             DataTable dt = DAC.Query(string.Format("select top 1 * from {0}", tableName)).Tables[0];
-            string InserSqlString = string.Empty;
+            string InsertSqlString = string.Empty;
             if (dt != null)
             {
                 string insertColumn = string.Empty;
@@ -721,9 +721,9 @@ namespace ToolPlugin
                 InsertSql(tabInfo, dt.Rows, ref insertColumn, ref insertValue);
                 insertColumn = insertColumn.Substring(0, insertColumn.Length - 1);
                 insertValue = insertValue.Substring(0, insertValue.Length - 1);
-                InserSqlString = string.Format("{0}{1}({2})VALUES({3})", sql_insert, tableName, insertColumn, insertValue);
+                InsertSqlString = string.Format("{0}{1}({2})VALUES({3})", sql_insert, tableName, insertColumn, insertValue);
             }
-            return InserSqlString;
+            return InsertSqlString;
         }
 
         /// <summary>
