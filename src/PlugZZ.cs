@@ -492,7 +492,7 @@ namespace ToolPlugin
                 DataSet ds1 = DAC.Query(sql1);
                 foreach (DataRow dr1 in ds1.Tables[0].Rows)
                 {
-                    KFZLXMBH = Convert.ToInt64(dr1["KFZLXMBH"].ToString());
+                    KFZLXMBH = Convert.ToInt64(dr1["KFZLXMBH"]);
                 }
                 string SJQH = tbSJQH.Text.Replace("'", "''");
                 string XZDL = tbXZDL.Text.Replace("'", "''");
